@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Dashboad : MonoBehaviour {
+
+	public static bool isGameOver;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class PauseMenu : MonoBehaviour {
+
+	public static bool isPauseMenu;
+	public static bool isOptionMenu;
+}
