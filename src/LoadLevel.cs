@@ -74,6 +74,9 @@ public class LoadLevel : MonoBehaviour {
 		StartApp.StartAppWrapper.showAd ();
 		StartApp.StartAppWrapper.loadAd ();
 		Dashboad.isGameOver = false;
+		PauseMenu.isOptionMenu = false;
+		PauseMenu.isPauseMenu = false;
+		AudioListener.pause = false;
 		Application.LoadLevel (index);
 		
 	}

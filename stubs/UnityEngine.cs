@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, which can't run here: it prints what it shows.
+// A plain stand-in for the Unity engine: it prints what it shows.
 using System;
 using System.Reflection;
 

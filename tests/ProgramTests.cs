@@ -6,7 +6,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 public class ProgramTests {
 
 	[TestMethod]
-	[DataRow (false, false, "escape\nescape\n2", "banner BOTTOM\npause menu True\npause menu False\nad\nlevel 2\n")]
+	[DataRow (false, false, "escape\n2\nescape\nescape", "banner BOTTOM\npause menu True\nad\nlevel 2\npause menu True\npause menu False\n")]
 	[DataRow (true, false, "escape", "banner BOTTOM\nsound menu False\n")]
 	[DataRow (false, true, "escape", "banner BOTTOM\nad\nlevel 0\n")]
 	public void ShowsTheScreen (bool optionMenu, bool gameOver, string keys, string screen)
